@@ -1,0 +1,15 @@
+namespace BririTia
+{
+    public partial class pararti_txt
+    {
+        public int dbl_fila { get; set; }
+        public string codigopararti { get; set; }
+        public int posicion { get; set; }
+        /// <summary>
+        /// Text lines are ordered by posicion within the parent code.
+        /// </summary>
+        public string texto { get; set; }
+    
+        public virtual pararti_cab pararti_cab { get; set; }
+    }
+}
