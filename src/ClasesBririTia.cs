@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace BririTia
 {
-    public class PELTEZOMenu
+    public class PSIGMenu
     {
         public string TipoMenu { get; set; }
         public long IdMenu { get; set; }

@@ -8,7 +8,7 @@ namespace BririTia
     /// Tree of menu entries. A null IdMenuPadre marks a row with no parent, and Orden sorts
     /// siblings.
     /// </summary>
-    public class MenusPeltezo
+    public class MenusPsig
     {
         public long Id { get; set; }
         public long IdMenuGenerico { get; set; }

@@ -87,27 +87,6 @@ namespace BririTia
         public virtual cuentas_auxiliares cuentas_auxiliares { get; set; }
     }
 
-    /// <summary>
-    /// Json.NET and the data contract serializers read these attributes through the MetadataType
-    /// link on plan_de_cuentas and pair them with entity members by name only. Renaming a member on
-    /// either side silently drops the attribute, and the member is serialized again.
-    /// </summary>
-    public class plan_de_cuentasMetadata
-    {
-        /// <summary>
-        /// Both attributes are needed. JsonIgnore hides the member from Json.NET and
-        /// IgnoreDataMember hides it from DataContractSerializer, so removing one exposes the
-        /// member to the other serializer.
-        /// </summary>
-        [JsonIgnore]
-        [IgnoreDataMember]
-        public int dbl_fila { get; set; }
-        [JsonIgnore]
-        [IgnoreDataMember]
-        public virtual def_codigos def_codigos { get; set; }
-
-    }
-
 
     public class codigos_atributosMetadata
     {

@@ -1,12 +1,9 @@
 namespace BririTia
 {
-    using PSIGMensajes;
-    using PSIGTipos;
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
     using System.Data.Entity.ModelConfiguration.Conventions;
     using UtilesEF;
-    using UtilesEFInterceptor;
     
     /// <summary>
     /// Razones para la modificación y justificación del uso de este archivo

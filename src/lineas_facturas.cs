@@ -344,6 +344,8 @@ namespace BririTia
             PP_decValor = 0; this.ImponibleIVA = PP_decValor; 
             PP_decValor = 0; this.BromatologIndice = PP_decValor; 
             PP_decValor = 0; this.IvaIndice = PP_decValor; 
+            PP_decValor = 0; this.NetoCIV = PP_decValor; 
+            PP_decValor = 0; this.NetoSIV = PP_decValor; 
             PP_decValor = 0; this.PrecioCIV = PP_decValor; 
             PP_decValor = 0; this.PrecioSIV = PP_decValor; 
             PP_decValor = 0; this.TDesLinCIV = PP_decValor; 

@@ -1,0 +1,7 @@
+namespace BririTia
+{
+    public partial class param_listfact_largos
+    {
+        public int dbl_fila { get; set; }
+    }
+}

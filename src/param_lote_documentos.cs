@@ -1,0 +1,7 @@
+namespace BririTia
+{
+    public partial class param_lote_documentos
+    {
+        public int dbl_fila { get; set; }
+    }
+}
