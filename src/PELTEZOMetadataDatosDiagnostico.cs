@@ -187,14 +187,6 @@ namespace BririTia
 
     public class parcodi_ordenMetadata
     {
-        /// <summary>
-        /// This is a field, not a property. The name pairing still works, but the rule applies only
-        /// if the entity exposes a member called Valor.
-        /// </summary>
-        [JsonIgnore]
-        [IgnoreDataMember]
-        public string Valor;
-
         [JsonIgnore]
         [IgnoreDataMember]
         public int dbl_fila { get; set; }
