@@ -30,8 +30,9 @@ namespace BririTia.Ejemplo
         {
             fact.InicializarCampos();
             fact.PrecioSIV = fact.precio;
-            fact.BrutoSIV = fact.cantidad * fact.precio;
-            fact.NetoSIV = fact.cantidad * fact.precio;
+            var importe = fact.cantidad * fact.precio;
+            fact.BrutoSIV = importe;
+            fact.NetoSIV = importe;
         }
     }
 

@@ -191,9 +191,8 @@ namespace UtilesEF
                 {
                     foreach (var par in tiposS)
                     {
-                        var tabla = par.Value;
-                        var clave = tabla.Element(ssdl + "Key").Element(ssdl + "PropertyRef").Attribute("Name").Value;
-                        var columnas = tabla.Elements(ssdl + "Property").Select(p => "\"" + p.Attribute("Name").Value + "\" "
+                        var clave = claves[par.Key].Name;
+                        var columnas = par.Value.Elements(ssdl + "Property").Select(p => "\"" + p.Attribute("Name").Value + "\" "
                             + (p.Attribute("StoreGeneratedPattern") != null ? "integer primary key autoincrement"
                                 : p.Attribute("Type").Value + (p.Attribute("Name").Value == clave ? " primary key" : "")));
                         var comando = conexion.CreateCommand();
