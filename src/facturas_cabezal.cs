@@ -1343,16 +1343,12 @@ namespace BririTia
             }
 
             // Annulment is checked after impresa and overwrites the I, so a printed and annulled
-            // invoice shows "A". Contabilizada and stock are then not consulted at all, and part 2
-            // stays "-".
+            // invoice shows "A". Contabilizada and stock are then not consulted at all, and parts 2
+            // and 3 stay "-".
             if (this.GetBooleanFromString(this.anulada))
             {
                 vEstado1 = "A";
-                // For annulled invoices the third slot holds a NUL character rather than a dash or
-                // S. The string therefore still has a character in that position, for example
-                // "A-\0 NC" when cumplido is blank. Code that displays or compares this value must
-                // allow for the embedded NUL.
-                vEstado3 = "\0";
+                vEstado3 = "-";
             }
             else
             {

@@ -6,7 +6,7 @@ namespace BririTia.Tests
     {
         [Theory]
         [InlineData("S", null, "S", "S", null, "ICS NC")]
-        [InlineData("S", "S", "S", "S", "P", "A-\0 PC")]
+        [InlineData("S", "S", "S", "S", "P", "A-- PC")]
         [InlineData("n", "N", "", "n", "X", "--- TC")]
         [InlineData(null, null, null, null, "p", "---")]
         public void ResumeLasMarcasDeLaFactura(string impresa, string anulada, string contabilizada, string stock, string cumplido, string esperado)
