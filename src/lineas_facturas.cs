@@ -331,25 +331,24 @@ namespace BririTia
         /// </summary>
         public void InicializarCampos()
         {
-            decimal PP_decValor = 0; 
-            PP_decValor = 0; this.BrutoCIV = PP_decValor; 
-            PP_decValor = 0; this.BrutoRCIV = PP_decValor; 
-            PP_decValor = 0; this.BrutoRSIV = PP_decValor; 
-            PP_decValor = 0; this.BrutoSIV = PP_decValor; 
-            PP_decValor = 0; this.DesGloCIV = PP_decValor; 
-            PP_decValor = 0; this.DesGloSIV = PP_decValor; 
-            PP_decValor = 0; this.DesLinCIV = PP_decValor; 
-            PP_decValor = 0; this.DesLinSIV = PP_decValor; 
-            PP_decValor = 0; this.ImponibleBROM = PP_decValor; 
-            PP_decValor = 0; this.ImponibleIVA = PP_decValor; 
-            PP_decValor = 0; this.BromatologIndice = PP_decValor; 
-            PP_decValor = 0; this.IvaIndice = PP_decValor; 
-            PP_decValor = 0; this.NetoCIV = PP_decValor; 
-            PP_decValor = 0; this.NetoSIV = PP_decValor; 
-            PP_decValor = 0; this.PrecioCIV = PP_decValor; 
-            PP_decValor = 0; this.PrecioSIV = PP_decValor; 
-            PP_decValor = 0; this.TDesLinCIV = PP_decValor; 
-            PP_decValor = 0; this.TDesLinSIV = PP_decValor; 
+            this.BrutoCIV = 0;
+            this.BrutoRCIV = 0;
+            this.BrutoRSIV = 0;
+            this.BrutoSIV = 0;
+            this.DesGloCIV = 0;
+            this.DesGloSIV = 0;
+            this.DesLinCIV = 0;
+            this.DesLinSIV = 0;
+            this.ImponibleBROM = 0;
+            this.ImponibleIVA = 0;
+            this.BromatologIndice = 0;
+            this.IvaIndice = 0;
+            this.NetoCIV = 0;
+            this.NetoSIV = 0;
+            this.PrecioCIV = 0;
+            this.PrecioSIV = 0;
+            this.TDesLinCIV = 0;
+            this.TDesLinSIV = 0;
         }
 
         /// <summary>
