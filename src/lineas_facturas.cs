@@ -77,7 +77,7 @@ namespace BririTia
         public bool VirtualValoresIniciales { get; set; }
 
         /// <summary>
-        /// Each derived amount reads through MetodoGetCampos, so reading a value can run the
+        /// Each derived amount reads through CalcularVirtual, so reading a value can run the
         /// calculation.
         /// </summary>
         private decimal? _BrutoCIV;
@@ -88,7 +88,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._BrutoCIV;
             }
             set
@@ -103,7 +103,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._BrutoRCIV;
             }
             set
@@ -116,7 +116,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._BrutoRSIV;
             }
             set
@@ -129,7 +129,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._BrutoSIV;
             }
             set
@@ -142,7 +142,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._DesGloCIV;
             }
             set
@@ -155,7 +155,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._DesGloSIV;
             }
             set
@@ -168,7 +168,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._DesLinCIV;
             }
             set
@@ -181,7 +181,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._DesLinSIV;
             }
             set
@@ -194,7 +194,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._NetoCIV;
             }
             set
@@ -207,7 +207,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._NetoSIV;
             }
             set
@@ -220,7 +220,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._PrecioCIV;
             }
             set
@@ -233,7 +233,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._PrecioSIV;
             }
             set
@@ -246,7 +246,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._TDesLinCIV;
             }
             set
@@ -259,7 +259,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._TDesLinSIV;
             }
             set
@@ -275,7 +275,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._ImponibleIVA;
             }
             set
@@ -291,7 +291,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._ImponibleBROM;
             }
             set
@@ -304,7 +304,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._BromatologIndice;
             }
             set
@@ -317,7 +317,7 @@ namespace BririTia
         {
             get
             {
-                this.MetodoGetCampos();
+                this.CalcularVirtual();
                 return this._IvaIndice;
             }
             set
@@ -354,7 +354,7 @@ namespace BririTia
         /// <summary>
         /// Runs the line calculation before a derived value is returned.
         /// </summary>
-        private void MetodoGetCampos()
+        private void CalcularVirtual()
         {
             // Without a header, the line's own calculator is required; if it is null this throws.
             if (this.facturas_cabezal == null)
